@@ -1,0 +1,78 @@
+using UnityEngine;
+
+public class Prize : MonoBehaviour
+{
+    public tk2dSprite PrizeSprite;
+    public PrizeColorType PrizeColor;
+    public tk2dTextMesh scoreText;
+
+    tk2dSpriteAnimator Animator;
+
+    void Start()
+    {
+        Animator = GetComponent<tk2dSpriteAnimator>();
+    }
+
+    public void SetColorType(PrizeColorType ColorType)
+    {
+        PrizeColor = ColorType;
+
+        switch (PrizeColor)
+        {
+            case PrizeColorType.Coin:
+                bool resultCoin = PrizeSprite.SetSprite("Coin");
+                break;
+            case PrizeColorType.Diamond:
+                PrizeSprite.SetSprite("Diamond");
+                break;
+            case PrizeColorType.Lose:
+                bool resultLose = PrizeSprite.SetSprite("Lose");
+                break;
+            default:
+                // Any unknown type shows the loss picture.
+                bool resultDefault = PrizeSprite.SetSprite("Lose");
+                break;
+        }
+
+    }
+
+    public void Explode()
+    {
+        GetComponent<tk2dSpriteAnimator>().Play("BombExplodeAnimation");
+    }
+
+
+	public void ShowWin(int amount, Vector3 positionOfScoreLabel) {
+		scoreText.gameObject.SetActive(true);
+		scoreText.text = "+"+amount;
+		GoTweenConfig scaleInConfig = new GoTweenConfig();
+		scaleInConfig.setEaseType( GoEaseType.ExpoInOut );
+		// Moves the text 50 units up from where it is now, in local space.
+		PositionTweenProperty positionProperty = new PositionTweenProperty( new Vector3( 0, 50f, 0 ), true, true );
+		scaleInConfig.addTweenProperty( positionProperty );
+		// This replaces ExpoInOut, so the score text rises linearly.
+		scaleInConfig.setEaseType( GoEaseType.Linear );
+		GoTween scaleInTweenIcon = new GoTween( scoreText.transform, 0.5f, scaleInConfig, tween => {
+			scoreText.gameObject.SetActive( false);
+		} );
+		Go.addTween( scaleInTweenIcon );
+
+
+		GoTweenConfig moveToScorePlace = new GoTweenConfig();
+		moveToScorePlace.setEaseType( GoEaseType.ExpoInOut );
+		// An absolute world-space target, so the prize travels to the score label wherever it
+		// starts.
+		PositionTweenProperty positionProperty1 = new PositionTweenProperty( positionOfScoreLabel , false, false );
+		moveToScorePlace.addTweenProperty( positionProperty1 );
+		// This replaces ExpoInOut, so the prize moves with CircIn easing.
+		moveToScorePlace.setEaseType( GoEaseType.CircIn);
+		// The variable can be reused because the text tween is already added; both tweens run
+		// together for 0.5 seconds.
+		scaleInTweenIcon = new GoTween( transform, 0.5f, moveToScorePlace, tween => {
+			gameObject.SetActive( false);
+		} );
+		Go.addTween( scaleInTweenIcon );
+
+
+	}
+}

@@ -1,0 +1,1 @@
+public enum PrizeColorType { Coin, Diamond, Lose }

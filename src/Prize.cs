@@ -20,17 +20,17 @@ public class Prize : MonoBehaviour
         switch (PrizeColor)
         {
             case PrizeColorType.Coin:
-                bool resultCoin = PrizeSprite.SetSprite("Coin");
+                PrizeSprite.SetSprite("Coin");
                 break;
             case PrizeColorType.Diamond:
                 PrizeSprite.SetSprite("Diamond");
                 break;
             case PrizeColorType.Lose:
-                bool resultLose = PrizeSprite.SetSprite("Lose");
+                PrizeSprite.SetSprite("Lose");
                 break;
             default:
                 // Any unknown type shows the loss picture.
-                bool resultDefault = PrizeSprite.SetSprite("Lose");
+                PrizeSprite.SetSprite("Lose");
                 break;
         }
 

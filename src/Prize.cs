@@ -45,17 +45,17 @@ public class Prize : MonoBehaviour
 	public void ShowWin(int amount, Vector3 positionOfScoreLabel) {
 		scoreText.gameObject.SetActive(true);
 		scoreText.text = "+"+amount;
-		GoTweenConfig scaleInConfig = new GoTweenConfig();
-		scaleInConfig.setEaseType( GoEaseType.ExpoInOut );
+		GoTweenConfig riseConfig = new GoTweenConfig();
+		riseConfig.setEaseType( GoEaseType.ExpoInOut );
 		// Moves the text 50 units up from where it is now, in local space.
 		PositionTweenProperty positionProperty = new PositionTweenProperty( new Vector3( 0, 50f, 0 ), true, true );
-		scaleInConfig.addTweenProperty( positionProperty );
+		riseConfig.addTweenProperty( positionProperty );
 		// This replaces ExpoInOut, so the score text rises linearly.
-		scaleInConfig.setEaseType( GoEaseType.Linear );
-		GoTween scaleInTweenIcon = new GoTween( scoreText.transform, 0.5f, scaleInConfig, tween => {
+		riseConfig.setEaseType( GoEaseType.Linear );
+		GoTween winTween = new GoTween( scoreText.transform, 0.5f, riseConfig, tween => {
 			scoreText.gameObject.SetActive( false);
 		} );
-		Go.addTween( scaleInTweenIcon );
+		Go.addTween( winTween );
 
 
 		GoTweenConfig moveToScorePlace = new GoTweenConfig();
@@ -68,10 +68,10 @@ public class Prize : MonoBehaviour
 		moveToScorePlace.setEaseType( GoEaseType.CircIn);
 		// The variable can be reused because the text tween is already added; both tweens run
 		// together for 0.5 seconds.
-		scaleInTweenIcon = new GoTween( transform, 0.5f, moveToScorePlace, tween => {
+		winTween = new GoTween( transform, 0.5f, moveToScorePlace, tween => {
 			gameObject.SetActive( false);
 		} );
-		Go.addTween( scaleInTweenIcon );
+		Go.addTween( winTween );
 
 
 	}

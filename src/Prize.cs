@@ -62,8 +62,8 @@ public class Prize : MonoBehaviour
 		moveToScorePlace.setEaseType( GoEaseType.ExpoInOut );
 		// An absolute world-space target, so the prize travels to the score label wherever it
 		// starts.
-		PositionTweenProperty positionProperty1 = new PositionTweenProperty( positionOfScoreLabel , false, false );
-		moveToScorePlace.addTweenProperty( positionProperty1 );
+		PositionTweenProperty scorePlaceProperty = new PositionTweenProperty( positionOfScoreLabel , false, false );
+		moveToScorePlace.addTweenProperty( scorePlaceProperty );
 		// This replaces ExpoInOut, so the prize moves with CircIn easing.
 		moveToScorePlace.setEaseType( GoEaseType.CircIn);
 		// The variable can be reused because the text tween is already added; both tweens run

@@ -3,8 +3,7 @@ using UnityEngine;
 
 public class tk2dSprite : MonoBehaviour {
 	public string spriteName;
-
-	public bool SetSprite(string name) { spriteName = name; return true; }
+	public void SetSprite(string name) => spriteName = name;
 }
 
 public class tk2dSpriteAnimator : MonoBehaviour {
